@@ -12,6 +12,8 @@ namespace Questionnaire.BusinessObjects.Tests
     {
         private static readonly DateTime TestDate = new DateTime(2026, 12, 11, 9, 30, 0);
 
+        private static readonly UserAnswerContract Answer = new UserAnswerContract { AnswerId = 1000, OptionId = 100, UserId = 7, TestDate = TestDate };
+
         private static readonly QuestionTypeContract SnsQuestionnaire = new QuestionTypeContract
         {
             TypeId = (int)QuestionCategory.SnsInfo,
@@ -26,10 +28,7 @@ namespace Questionnaire.BusinessObjects.Tests
                         new OptionsContract
                         {
                             OptionId = 100, QuestionId = 10, OptionName = "Weibo", Scroe = 3,
-                            UserAnswerList = new List<UserAnswerContract>
-                            {
-                                new UserAnswerContract { AnswerId = 1000, OptionId = 100, UserId = 7, TestDate = TestDate }
-                            }
+                            UserAnswerList = new List<UserAnswerContract> { Answer }
                         }
                     }
                 }
@@ -62,10 +61,7 @@ namespace Questionnaire.BusinessObjects.Tests
             var user = new UserContract
             {
                 UserId = 7, Nickname = "li", Sex = false, Age = 24, Work = "student", InternetTime = "3h",
-                UserAnswers = new List<UserAnswerContract>
-                {
-                    new UserAnswerContract { AnswerId = 1000, OptionId = 100, UserId = 7, TestDate = TestDate }
-                }
+                UserAnswers = new List<UserAnswerContract> { Answer }
             };
 
             Assert.Equivalent(user, RoundTrip(user), true);
