@@ -22,7 +22,7 @@ namespace Questionnaire.BusinessObjects.Tests
             {
                 new QuestionContract
                 {
-                    QuesId = 10, QuesName = "Which networks do you use?", TypeId = 2, TypeName = "SNS", Score = 5, IsMultSele = true,
+                    QuesId = 10, QuesName = "Which networks do you use?", TypeId = (int)QuestionCategory.SnsInfo, TypeName = "SNS", Score = 5, IsMultSele = true,
                     Options = new List<OptionsContract>
                     {
                         new OptionsContract
@@ -73,7 +73,7 @@ namespace Questionnaire.BusinessObjects.Tests
             var row = new AnswerViewContract
             {
                 UserId = 7, Nickname = "li", Sex = true, Age = 24, Work = "student", InternetTime = "3h", TestDate = TestDate,
-                TypeName = "SNS", QuestionId = 10, QuestionName = "Which networks do you use?", OptionName = "Weibo", OptionId = 100, TypeId = 2
+                TypeName = "SNS", QuestionId = 10, QuestionName = "Which networks do you use?", OptionName = "Weibo", OptionId = 100, TypeId = (int)QuestionCategory.SnsInfo
             };
 
             Assert.Equivalent(row, RoundTrip(row), true);
